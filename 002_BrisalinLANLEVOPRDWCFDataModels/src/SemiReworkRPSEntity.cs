@@ -1,0 +1,65 @@
+namespace Brisalin.LANLEVO.PRD.WCF.DataModels
+{
+    using System.Runtime.Serialization;
+    /// <summary>
+    /// 半成品返修责任实体
+    /// </summary>
+    [DataContract]  
+    public partial class SemiReworkRPSEntity
+    {
+        /// <summary>
+        /// 半成品返修不良ID
+        /// </summary>
+        [DataMember]        
+        public int SemiReworkDefectID { get; set; }
+
+        /// <summary>
+        /// 责任人ID
+        /// </summary>
+        [DataMember]        
+        public int StaffID { get; set; }
+
+        /// <summary>
+        /// 责任人名称
+        /// </summary>
+        [DataMember]        
+        public string StaffName { get; set; }
+
+        /// <summary>
+        /// 责任人编号
+        /// </summary>
+        [DataMember]        
+        public string StaffCode { get; set; }
+
+        /// <summary>
+        /// 半成品返修ID
+        /// </summary>
+        [DataMember]
+        public int SemiReworkID { get; set; }
+
+        /// <summary>
+        /// 流程责任用户ID
+        /// </summary>
+        [DataMember]
+        public int UserID { get; set; }
+
+        /// <summary>
+        /// 流程责任人编号
+        /// </summary>
+        [DataMember]        
+        public string UserCode { get; set; }
+
+        /// <summary>
+        /// 流程责任工种ID
+        /// </summary>
+        [DataMember]        
+        public int UJobsID { get; set; }
+
+        /// <summary>
+        /// 责任人工种ID
+        /// </summary>
+        [DataMember]        
+        public int SJobsID { get; set; }
+    }
+
+}
