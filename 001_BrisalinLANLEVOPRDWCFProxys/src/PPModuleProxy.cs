@@ -1,5 +1,6 @@
 using Brisalin.LANLEVO.PRD.WCF.Contracts;
 using Brisalin.LANLEVO.PRD.WCF.Proxys.ServiceProxy;
+using Brisalin.LANLEVO.PRD.WCF.Proxys.PPModuleService;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 
 namespace Brisalin.LANLEVO.PRD.WCF.Proxys

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Brisalin.LANLEVO.PRD.WCF.BaseResources;
 
 namespace Brisalin.LANLEVO.PRD.WCF.DataModels
 {  

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Brisalin.LANLEVO.BaseResources;
 
 namespace Brisalin.LANLEVO.PRD.WCF.DataModels
 {

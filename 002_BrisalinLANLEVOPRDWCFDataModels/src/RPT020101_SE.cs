@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Brisalin.LANLEVO.PRD.WCF.Utilities;
-using Brisalin.LANLEVO.PRD.WCF.Utilities.Exceptions;
-using Brisalin.LANLEVO.PRD.WCF.Utilities.Validator;
 
 namespace Brisalin.LANLEVO.PRD.WCF.DataModels
 {

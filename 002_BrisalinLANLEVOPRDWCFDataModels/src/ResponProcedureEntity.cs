@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Brisalin.LANLEVO.BaseResources;
 namespace Brisalin.LANLEVO.PRD.WCF.DataModels
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Brisalin.LANLEVO.PRD.Basics.Utilities;
 using System.Runtime.Serialization;
 
 namespace Brisalin.LANLEVO.PRD.WCF.DataModels

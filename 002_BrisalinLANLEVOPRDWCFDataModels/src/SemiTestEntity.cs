@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Brisalin.LANLEVO.PRD.WCF.BaseResources;
 
 namespace Brisalin.LANLEVO.PRD.WCF.DataModels
 {  

@@ -1,4 +1,4 @@
-namespace Brisalin.LANLEVO.PRD.WCF.DataModels
+namespace Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant
 {
     /// <summary>
     /// 服务调用结果状态类型
@@ -9,6 +9,10 @@ namespace Brisalin.LANLEVO.PRD.WCF.DataModels
         /// 其它
         /// </summary>
         Other = -1,
+        /// <summary>
+        /// 失败
+        /// </summary>
+        Failure = -2,
         /// <summary>
         /// 成功
         /// </summary>

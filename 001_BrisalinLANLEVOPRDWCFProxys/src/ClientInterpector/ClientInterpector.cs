@@ -2,6 +2,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
+using System.ServiceModel.Description;
 
 namespace Brisalin.LANLEVO.PRD.WCF.Proxys.ClientInterpector
 {
@@ -27,5 +28,26 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys.ClientInterpector
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// 终结点行为：把ClientInterpector加到客户端消息检查器中；app.config的behaviorExtensions以此名注册
+    /// </summary>
+    public class ClientInterpectorBehavior : BehaviorExtensionElement, IEndpointBehavior
+    {
+        public override System.Type BehaviorType { get { return typeof(ClientInterpectorBehavior); } }
+
+        protected override object CreateBehavior() { return new ClientInterpectorBehavior(); }
+
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        {
+            clientRuntime.MessageInspectors.Add(new ClientInterpector());
+        }
+
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
+
+        public void Validate(ServiceEndpoint endpoint) { }
     }
 }

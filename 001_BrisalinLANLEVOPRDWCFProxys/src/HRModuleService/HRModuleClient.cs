@@ -5,7 +5,6 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys.HRModuleService
     using System;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
-    using Brisalin.LANLEVO.PRD.WCF.Contracts.HumanResources;
     using Brisalin.LANLEVO.PRD.WCF.DataModels;
     using Brisalin.LANLEVO.PRD.WCF.DataModels.HRModule;
 

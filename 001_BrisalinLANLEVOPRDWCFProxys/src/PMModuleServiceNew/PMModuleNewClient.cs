@@ -5,7 +5,6 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys.PMModuleServiceNew
     using System;
     using System.Data;
     using System.ServiceModel;
-    using Brisalin.LANLEVO.PRD.WCF.Contracts.ProductionResource;
     using Brisalin.LANLEVO.PRD.WCF.DataModels;
 
     #endregion

@@ -710,5 +710,29 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys.ReportModuleService
         }
 
         #endregion
+
+        #region IReportModule 成员
+
+        /// <summary>
+        /// 车辆状态--获取左侧车辆编号信息
+        /// </summary>
+        /// <param name="se"></param>
+        /// <returns></returns>
+        public ServiceResultEntity GetRPT010102LSData(RPT010102_SE se)
+        {
+            return Channel.GetRPT010102LSData(se);
+        }
+
+        /// <summary>
+        /// 车辆状态--获取右侧车辆信息
+        /// </summary>
+        /// <param name="se"></param>
+        /// <returns></returns>
+        public ServiceResultEntity GetRPT010102RSData(RPT010102_SE se)
+        {
+            return Channel.GetRPT010102RSData(se);
+        }
+
+        #endregion
     }
 }

@@ -59,7 +59,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys.ServiceProxy
 
             // Same timeout rule as the void overload. The base Invoke returns the result or
             // rethrows after aborting.
-            return base.Invoke(serviceInvocation, channel);
+            return Invoke(serviceInvocation, channel);
         }
     }
 }

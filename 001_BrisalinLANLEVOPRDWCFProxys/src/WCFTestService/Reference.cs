@@ -2,7 +2,6 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys.WCFTestService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://Brisalin.LANLEVO.PRD.WCF.DataModels", ConfigurationName="WCFTestService.IWCFTest")]
