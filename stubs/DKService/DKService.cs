@@ -55,18 +55,21 @@ namespace DKService
             var hosts = new List<ServiceHost>();
             foreach (ChannelEndpointElement e in client.Endpoints)
             {
-                Type contract = contracts[e.Contract];
-                var service = (Service)typeof(DispatchProxy).GetMethod("Create")
-                    .MakeGenericMethod(contract, typeof(Service)).Invoke(null, null);
-                service.Endpoint = e.Name;
-                var host = new ServiceHost(service);
-                host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
-                var binding = new BasicHttpBinding(e.BindingConfiguration);
-                host.AddServiceEndpoint(contract, binding, string.Format("http://127.0.0.1:{0}/DKService/{1}", port, e.Name));
+                var addresses = new List<string> { string.Format("http://127.0.0.1:{0}/DKService/{1}", port, e.Name) };
                 if (e.Name == "WCFTestService")
-                    host.AddServiceEndpoint(contract, binding, WCFTestAddress);
-                host.Open();
-                hosts.Add(host);
+                    addresses.Add(WCFTestAddress);
+                foreach (string address in addresses)
+                {
+                    Type contract = contracts[e.Contract];
+                    var service = (Service)typeof(DispatchProxy).GetMethod("Create")
+                        .MakeGenericMethod(contract, typeof(Service)).Invoke(null, null);
+                    service.Endpoint = e.Name;
+                    var host = new ServiceHost(service);
+                    host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
+                    host.AddServiceEndpoint(contract, new BasicHttpBinding(e.BindingConfiguration), address);
+                    host.Open();
+                    hosts.Add(host);
+                }
             }
             return hosts;
         }
