@@ -15,15 +15,12 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys.ServiceProxy
         /// </summary>
         public static ChannelFactory<TChannel> GetFactory<TChannel>(string endpointConfigName)
         {
-            // The cache is keyed only by endpoint name. If the cached factory was built for a
-            // different TChannel, the "as" cast returns null instead of throwing.
-            if (_channelFactories.ContainsKey(endpointConfigName))
-                return _channelFactories[endpointConfigName] as ChannelFactory<TChannel>;
-
             lock (_channelFactories)
             {
-                // Checked again under the lock so that two threads missing the cache together open
-                // only one factory per endpoint.
+                // The cache is keyed only by endpoint name. If the cached factory was built for a
+                // different TChannel, the "as" cast returns null instead of throwing.
+                // Checked under the lock so that no read meets another thread's write, and two
+                // threads missing the cache together open only one factory per endpoint.
                 if (_channelFactories.ContainsKey(endpointConfigName))
                     return _channelFactories[endpointConfigName] as ChannelFactory<TChannel>;
 
@@ -45,9 +42,9 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys.ServiceProxy
         /// </summary>
         public static void Clear()
         {
-            if (_channelFactories.Count > 0)
+            lock (_channelFactories)
             {
-                lock (_channelFactories)
+                if (_channelFactories.Count > 0)
                 {
                     foreach (ChannelFactory factory in _channelFactories.Values)
                     {
