@@ -38,14 +38,12 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         {
             // Returns the service's DataSet as is. No empty or null check is done here, so callers
             // must handle both.
-            DataSet _reVal = Invoker.Invoke<DataSet>(p => p.GetSysSettingBySettingType(pSettingType));
-            return _reVal;
+            return Invoker.Invoke<DataSet>(p => p.GetSysSettingBySettingType(pSettingType));
         }
 
         public DateTime GetAccountDate()
         {
-            DateTime _reVal = Invoker.Invoke<DateTime>(p => p.GetAccountDate());
-            return _reVal;
+            return Invoker.Invoke<DateTime>(p => p.GetAccountDate());
         }
 
         public DataTable GetDataDictionaryByType(string dicType)
@@ -57,8 +55,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
 
         public DataSet GetMSTPostInfo()
         {
-            DataSet _reVal = Invoker.Invoke<DataSet>(p => p.GetMSTPostInfo());
-            return _reVal;
+            return Invoker.Invoke<DataSet>(p => p.GetMSTPostInfo());
         }
 
         public TempletFileEntity GetTempletFileContentByUrl(string pFileName)
@@ -88,8 +85,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         {
             // Generic request channel: the meaning of cre and of the result is set by the service,
             // not by this proxy.
-            ServiceResultEntity _reVal = Invoker.Invoke<ServiceResultEntity>(p => p.DoRequest(cre));
-            return _reVal;
+            return Invoker.Invoke<ServiceResultEntity>(p => p.DoRequest(cre));
         }
 
     }

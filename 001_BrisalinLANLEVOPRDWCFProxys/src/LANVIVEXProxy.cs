@@ -28,8 +28,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
 
         public LoginResultEntity DoLogin(LoginRequestEntity requestEntity)
         {
-            LoginResultEntity _reVal = Invoker.Invoke<LoginResultEntity>(proxy => proxy.DoLogin(requestEntity));
-            return _reVal;
+            return Invoker.Invoke<LoginResultEntity>(proxy => proxy.DoLogin(requestEntity));
         }
 
         /// <summary>
@@ -37,8 +36,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         /// </summary>
         public LoginResultEntity DoLoginRefresh(LoginRequestEntity requestEntity)
         {
-            LoginResultEntity _reVal = Invoker.Invoke<LoginResultEntity>(proxy => proxy.DoLoginRefresh(requestEntity));
-            return _reVal;
+            return Invoker.Invoke<LoginResultEntity>(proxy => proxy.DoLoginRefresh(requestEntity));
         }
 
         /// <summary>
@@ -56,8 +54,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         /// </summary>
         public bool GetServiceState()
         {
-            bool _reVal = Invoker.Invoke<bool>(proxy => proxy.GetServiceState());
-            return _reVal;
+            return Invoker.Invoke<bool>(proxy => proxy.GetServiceState());
         }
 
         /// <summary>
@@ -65,8 +62,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         /// </summary>
         public NeedUpgradeResultEntity IsNeedUpgrade(string version)
         {
-            NeedUpgradeResultEntity _reVal = Invoker.Invoke<NeedUpgradeResultEntity>(proxy => proxy.IsNeedUpgrade(version));
-            return _reVal;
+            return Invoker.Invoke<NeedUpgradeResultEntity>(proxy => proxy.IsNeedUpgrade(version));
         }
     }
 }

@@ -742,8 +742,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         {
             // Uses an untyped lambda parameter where the other members write IReportModule
             // explicitly. The call sent is the same.
-            var serviceResult = Invoker.Invoke<ServiceResultEntity>(proxy => proxy.DoRequest(cre), 0);
-            return serviceResult;
+            return Invoker.Invoke<ServiceResultEntity>(proxy => proxy.DoRequest(cre), 0);
         }
     }
 }
